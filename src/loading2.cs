@@ -45,13 +45,13 @@ public class loading2 : MonoBehaviour {
 
 	}
 	
-	void logEvent(string category, string action, int valu)
+	void logEvent(string category, string action, int value)
       {
           // Reachability is checked again here, so a later logEvent call made while offline sends
           // nothing.
           if (Application.internetReachability != NetworkReachability.NotReachable)
           {
-              GoogleAnalyticsHelper.LogEvent("ExampleStudio", "BitBattle", category, action, valu);
+              GoogleAnalyticsHelper.LogEvent("ExampleStudio", "BitBattle", category, action, value);
           }
       }
 	
